@@ -1,7 +1,6 @@
 /*
- * Stand-in for the OptiLicense licensing library: keeps each product's install record (install
- * date and time) in <product>.key and its settings in <product>.xml, both in the current folder.
- * It grants, checks and passes no licence.
+ * Stand-in for the OptiLicense library: in the current folder, <product>.key records the install
+ * date and time and <product>.xml holds the settings. It grants and checks no licence.
  */
 using System;
 using System.IO;
